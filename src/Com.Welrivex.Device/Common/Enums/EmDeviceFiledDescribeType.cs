@@ -1,0 +1,8 @@
+namespace Com.Welrivex.Device
+{
+    public enum EmDeviceFiledDescribeType
+    {
+        Property,
+        Status
+    }
+}

@@ -1,0 +1,8 @@
+namespace Com.Welrivex.Device
+{
+    public enum EmDeviceStatusType
+    {
+        Normal = 0,
+        Fault
+    }
+}
