@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Threading;
 using System.Timers;
-using Com.Db.Web.OpcUaHelp.UaSubscribes;
 using Com.TcPlc;
 using Com.TcPLC_UA;
 using Opc.Ua;

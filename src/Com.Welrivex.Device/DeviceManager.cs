@@ -1,7 +1,6 @@
 using Com.Common;
 using Com.Welrivex.Db;
 using Com.TcPLC_UA;
-using S7.Net.Types;
 using System.Linq;
 using System;
 using System.Collections.Generic;

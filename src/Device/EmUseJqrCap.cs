@@ -12,6 +12,10 @@ namespace Com.Welrivex.Device
         /// <summary>
         /// 不使用
         /// </summary>
-        NotUse
+        NotUse,
+        /// <summary>
+        /// 包邦德补强
+        /// </summary>
+        包邦德补强
     }
 }

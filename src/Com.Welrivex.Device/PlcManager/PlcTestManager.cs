@@ -1,5 +1,4 @@
 using Com.Common;
-using Com.Welrivex.Device.Util;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -112,7 +112,7 @@ namespace Com.Welrivex.Device
             Cm.SetCm03_BmHeight(SysParam.BBmHeight);
             Cm.SetCm04_ProductLength(SysParam.ProductLength);
             Cm.SetCm05_ProductWidth(SysParam.ProductWidth);
-            if (SysParam.SysPosition == EmSysPosition.右工序)
+            if (SysParam.SysPosition == EmSysPosition.TBmFhj)
             {
                 Cm.SetCm06_ProProductLength(_proProductLength);
             }
@@ -128,7 +128,7 @@ namespace Com.Welrivex.Device
                 return false;
             if (Cm.Cm05_ProductWidth != SysParam.ProductWidth)
                 return false;
-            if (SysParam.SysPosition == EmSysPosition.右工序 && Cm.Cm06_ProProductLength != _proProductLength)
+            if (SysParam.SysPosition == EmSysPosition.TBmFhj && Cm.Cm06_ProProductLength != _proProductLength)
                 return false;
 
             return true;

@@ -1,5 +1,4 @@
 using Com.Welrivex.Db;
-using Com.TcPLC;
 using Com.TcPLC_UA;
 using S7.Net;
 using System;

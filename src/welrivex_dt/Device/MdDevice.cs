@@ -1,4 +1,3 @@
-using Com.Welrivex.Db.DbHelper;
 using System;
 using System.Linq;
 using System.Text;

@@ -1,4 +1,3 @@
-using Com.Welrivex.Db.DbHelper;
 using System;
 
 namespace Com.Welrivex.Device

@@ -1,6 +1,4 @@
-using Com.Welrivex.Common;
 using Com.Welrivex.Db;
-using Com.Welrivex.Device.PlcOpcUaItem;
 
 
 namespace Com.Welrivex.Device

@@ -1,8 +1,5 @@
 using System;
 using System.Linq;
-using Com.Welrivex.Models.Device;
-using Com.Welrivex.DbModel;
-using Com.Quavibex.Entity.Device.Vm;
 using System.Runtime.CompilerServices;
 
 namespace Com.Welrivex.Device

@@ -410,6 +410,9 @@ namespace Com.Welrivex.Device
                 case "TOP_CW_Travel05_Position":
                     axis.TravelAxis.P05_Position = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
+                case "TOP_CW_Travel06_InSync":
+                    axis.TravelAxis.P06_InSync = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    break;
 
 
                 case "TOP_CW_LEFT01_Enable":
@@ -427,6 +430,9 @@ namespace Com.Welrivex.Device
                 case "TOP_CW_LEFT05_Position":
                     axis.LeftAxis.P05_Position = OpcUaHelper.DataValueConvert<double>(entity.Value);
                     break;
+                case "TOP_CW_LEFT06_InSync":
+                    axis.LeftAxis.P06_InSync = OpcUaHelper.DataValueConvert<bool>(entity.Value);
+                    break;
 
 
                 case "TOP_CW_Turn01_Enable":
@@ -443,6 +449,9 @@ namespace Com.Welrivex.Device
                     break;
                 case "TOP_CW_Turn05_Position":
                     axis.TurnAxis.P05_Position = OpcUaHelper.DataValueConvert<double>(entity.Value);
+                    break;
+                case "TOP_CW_Turn06_InSync":
+                    axis.TurnAxis.P06_InSync = OpcUaHelper.DataValueConvert<bool>(entity.Value);
                     break;
             }
         }

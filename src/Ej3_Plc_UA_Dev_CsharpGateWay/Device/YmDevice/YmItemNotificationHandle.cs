@@ -884,7 +884,7 @@ namespace Com.Welrivex.Device
                     ymDevice.Status2.P48 = OpcUaHelper.DataValueConvert<int>(entity.Value);
                     break;
                 case YmDBSymbol.YM_ST_P49:
-                    ymDevice.Status2.P48 = OpcUaHelper.DataValueConvert<int>(entity.Value);
+                    ymDevice.Status2.P49 = OpcUaHelper.DataValueConvert<int>(entity.Value);
                     break;
                 case YmDBSymbol.YM_ST_P50:
                     ymDevice.Status2.P50 = OpcUaHelper.DataValueConvert<int>(entity.Value);

@@ -169,9 +169,9 @@ namespace Com.Welrivex.Device
         private static void doTopHandle(ItemNotificationEntity entity)
         {
             TBmGtMainEntity plc = null;
-            if (SysParam.SysPosition == EmSysPosition.POSITION_TOP)
+            if (SysParam.SysPosition == EmSysPosition.TopFhj)
                 plc = DeviceManager.Instance.TopFhj.MainGt;
-            if (SysParam.SysPosition == EmSysPosition.POSITION_T_BM)
+            if (SysParam.SysPosition == EmSysPosition.TBmFhj)
                 plc = DeviceManager.Instance.TBmFhj.MainGt;
 
             if (plc == null)

@@ -1,7 +1,6 @@
 using Com.Common;
 using Com.Welrivex.Db;
 using Com.TcPlc;
-using S7.Net.Types;
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -209,7 +208,7 @@ namespace Com.Welrivex.Device
         /// </summary>
         private void DoBmmRead()
         {
-            if (SysParam.SysPosition != EmSysPosition.CM分板前上片机)
+            if (SysParam.SysPosition != EmSysPosition.BBiaoMian)
             {
                 return;
             }
@@ -338,7 +337,7 @@ namespace Com.Welrivex.Device
         /// </summary>
         private void DoTmmRead()
         {
-            if (SysParam.SysPosition != EmSysPosition.CM分板后下片机)
+            if (SysParam.SysPosition != EmSysPosition.TBmFhj)
             {
                 return;
             }

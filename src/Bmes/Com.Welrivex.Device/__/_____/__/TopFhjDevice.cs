@@ -1,4 +1,3 @@
-using BLL;
 using Com.Common;
 using System.Linq;
 using System.Text;

@@ -1,5 +1,3 @@
-using Com.Welrivex.Common;
-using Com.Welrivex.Common.Helpers;
 using Com.Welrivex.Db;
 using System;
 using System.Collections.Generic;

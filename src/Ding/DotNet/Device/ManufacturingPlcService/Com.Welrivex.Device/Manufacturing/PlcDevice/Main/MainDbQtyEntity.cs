@@ -1,4 +1,3 @@
-using Com.Welrivex.Common;
 using Com.Welrivex.Db;
 using System;
 

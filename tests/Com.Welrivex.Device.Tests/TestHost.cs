@@ -1,0 +1,65 @@
+using Com.TcPLC_UA;
+using Com.Welrivex.Db;
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Com.Welrivex.Device.Tests
+{
+    /// <summary>
+    /// 扮演宿主程序：设置工位、重建 DeviceManager 单例，并在本进程内启动 PLC 替身
+    /// </summary>
+    public sealed class TestHost : IDisposable
+    {
+        public OpcServerStandIn Opc { get; } = new OpcServerStandIn();
+
+        public TestHost(EmSysPosition position, EmSysRunModel model = EmSysRunModel.Prod, bool startOpc = true)
+        {
+            SysParam.SysPosition = position;
+            SysParam.SysRunModel = model;
+            SysParam.OpcUrl = "opc.tcp://localhost:4840/" + Guid.NewGuid().ToString("N");
+            SysParam.DbConnectionString = "Data Source=" + Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".db");
+            typeof(DeviceManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            if (startOpc)
+            {
+                Opc.Start(SysParam.OpcUrl);
+            }
+        }
+
+        public DeviceManager Dm
+        {
+            get { return DeviceManager.Instance; }
+        }
+
+        /// <summary>
+        /// 订阅并连接（宿主程序的 InitOpClinet）
+        /// </summary>
+        public DeviceManager Connect()
+        {
+            Dm.InitOpClinet();
+            return Dm;
+        }
+
+        public void Dispose()
+        {
+            Opc.Stop();
+        }
+
+        /// <summary>
+        /// 等待异步的通知处理完成
+        /// </summary>
+        public static void Until(Func<bool> condition, int timeoutMs = 5000)
+        {
+            var end = DateTime.Now.AddMilliseconds(timeoutMs);
+            while (!condition())
+            {
+                Assert.True(DateTime.Now < end, "等待超时");
+                Thread.Sleep(20);
+            }
+        }
+    }
+}
