@@ -17,6 +17,12 @@ namespace Com.Welrivex.Device.Tests
     {
         public OpcServerStandIn Opc { get; } = new OpcServerStandIn();
 
+        static TestHost()
+        {
+            //每个 DeviceManager 都有一个常驻的 PLC 读取循环占用线程池线程，测试中会创建很多个
+            ThreadPool.SetMinThreads(200, 200);
+        }
+
         public TestHost(EmSysPosition position, EmSysRunModel model = EmSysRunModel.Prod, bool startOpc = true)
         {
             SysParam.SysPosition = position;
