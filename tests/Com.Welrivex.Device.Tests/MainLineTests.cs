@@ -32,8 +32,8 @@ namespace Com.Welrivex.Device.Tests
                 host.Opc.Start(SysParam.OpcUrl);
                 dm.ReConnectOpc();
                 Assert.True(dm.OpcConnection);
-                host.Opc.SetValue(node("MAIN_PA_P01"), (short)16);
-                TestHost.Until(() => dm.Main.Param.P01 == 16);
+                host.Opc.SetValue(node("MAIN_PA_P02"), (short)16);
+                TestHost.Until(() => dm.Main.Param.P02 == 16);
             }
         }
 

@@ -1,6 +1,8 @@
 using Com.TcPLC_UA;
+using Com.TcPlc;
 using Com.Welrivex.Db;
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -16,6 +18,8 @@ namespace Com.Welrivex.Device.Tests
     public sealed class TestHost : IDisposable
     {
         public OpcServerStandIn Opc { get; } = new OpcServerStandIn();
+
+        private readonly List<S7PlcStandIn> _s7 = new List<S7PlcStandIn>();
 
         static TestHost()
         {
@@ -50,9 +54,24 @@ namespace Com.Welrivex.Device.Tests
             return Dm;
         }
 
+        /// <summary>
+        /// 在 SysParam.BBmPlcIp 启动一台 S7 PLC 替身
+        /// </summary>
+        public S7PlcStandIn StartS7()
+        {
+            var s7 = new S7PlcStandIn();
+            s7.Start(SysParam.BBmPlcIp);
+            _s7.Add(s7);
+            return s7;
+        }
+
+        /// <summary>
+        /// 停止替身：之前测试的 DeviceManager 的读取循环不再读写
+        /// </summary>
         public void Dispose()
         {
             Opc.Stop();
+            _s7.ForEach(x => x.Stop());
         }
 
         /// <summary>

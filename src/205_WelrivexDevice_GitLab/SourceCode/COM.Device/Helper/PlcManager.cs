@@ -395,16 +395,16 @@ namespace Com.Welrivex.Device
 
                 //设置的参数
                 var OpRead = TBmDevice.OpRead;
-                OpRead.P01_GzSf1_Pos1 = Convert.ToSingle(plc.Read(dic["BMM_OpRead_P01_GzSf1_Pos1"].NodeId));
-                OpRead.P02_GzSf1_Pos2 = Convert.ToSingle(plc.Read(dic["BMM_OpRead_P02_GzSf1_Pos2"].NodeId));
-                OpRead.P03_GzSf2_Pos1 = Convert.ToSingle(plc.Read(dic["BMM_OpRead_P03_GzSf2_Pos1"].NodeId));
-                OpRead.P04_GzSf2_Pos2 = Convert.ToSingle(plc.Read(dic["BMM_OpRead_P04_GzSf2_Pos2"].NodeId));
-                OpRead.P05_ZxGz_Pos1 = Convert.ToSingle(plc.Read(dic["BMM_OpRead_P05_ZxGz_Pos1"].NodeId));
-                OpRead.P06_ZxGz_Pos2 = Convert.ToSingle(plc.Read(dic["BMM_OpRead_P06_ZxGz_Pos2"].NodeId));
-                OpRead.P07_ZxSl_Pos1 = Convert.ToSingle(plc.Read(dic["BMM_OpRead_P07_ZxSl_Pos1"].NodeId));
-                OpRead.P08_ZxSl_Pos2 = Convert.ToSingle(plc.Read(dic["BMM_OpRead_P01_P08_ZxSl_Pos2"].NodeId));
-                OpRead.P09_GzSf3_Pos1 = Convert.ToSingle(plc.Read(dic["BMM_OpRead_P09_GzSf3_Pos1"].NodeId));
-                OpRead.P10_GzSf3_Pos2 = Convert.ToSingle(plc.Read(dic["BMM_OpRead_P10_GzSf3_Pos2"].NodeId));
+                OpRead.P01_GzSf1_Pos1 = ObjToFloat(plc.Read(dic["BMM_OpRead_P01_GzSf1_Pos1"].NodeId));
+                OpRead.P02_GzSf1_Pos2 = ObjToFloat(plc.Read(dic["BMM_OpRead_P02_GzSf1_Pos2"].NodeId));
+                OpRead.P03_GzSf2_Pos1 = ObjToFloat(plc.Read(dic["BMM_OpRead_P03_GzSf2_Pos1"].NodeId));
+                OpRead.P04_GzSf2_Pos2 = ObjToFloat(plc.Read(dic["BMM_OpRead_P04_GzSf2_Pos2"].NodeId));
+                OpRead.P05_ZxGz_Pos1 = ObjToFloat(plc.Read(dic["BMM_OpRead_P05_ZxGz_Pos1"].NodeId));
+                OpRead.P06_ZxGz_Pos2 = ObjToFloat(plc.Read(dic["BMM_OpRead_P06_ZxGz_Pos2"].NodeId));
+                OpRead.P07_ZxSl_Pos1 = ObjToFloat(plc.Read(dic["BMM_OpRead_P07_ZxSl_Pos1"].NodeId));
+                OpRead.P08_ZxSl_Pos2 = ObjToFloat(plc.Read(dic["BMM_OpRead_P01_P08_ZxSl_Pos2"].NodeId));
+                OpRead.P09_GzSf3_Pos1 = ObjToFloat(plc.Read(dic["BMM_OpRead_P09_GzSf3_Pos1"].NodeId));
+                OpRead.P10_GzSf3_Pos2 = ObjToFloat(plc.Read(dic["BMM_OpRead_P10_GzSf3_Pos2"].NodeId));
                 OpRead.P11_GzSf1_Pos1_Ok = Convert.ToBoolean(plc.Read(dic["BMM_OpRead_P11_GzSf1_Pos1_Ok"].NodeId));
                 OpRead.P12_GzSf1_Pos2_Ok = Convert.ToBoolean(plc.Read(dic["BMM_OpRead_P12_GzSf1_Pos2_Ok"].NodeId));
                 OpRead.P13_GzSf2_Pos1_Ok = Convert.ToBoolean(plc.Read(dic["BMM_OpRead_P13_GzSf2_Pos1_Ok"].NodeId));
