@@ -21,7 +21,7 @@ namespace S7.Net
             _ip = ip;
         }
 
-        public bool IsConnected
+        private bool connected
         {
             get { return _plc != null && S7PlcStandIn.Find(_ip) == _plc; }
         }
@@ -48,7 +48,7 @@ namespace S7.Net
 
         private S7PlcStandIn checkedPlc()
         {
-            if (!IsConnected)
+            if (!connected)
             {
                 throw new Exception($"未连接PLC：{_ip}");
             }
