@@ -54,6 +54,28 @@ namespace Com.Welrivex.Device.Tests
                 host.Opc.SetValue(node(YmDBSymbol.YM_RWL_ERR_P01), false);
                 host.Opc.SetValue(node(YmDBSymbol.YM_ST_P03), false);
                 TestHost.Until(() => !ym.IsFault);
+
+                // 输送线故障：每个故障点只报它自己的部件，极限开关不报警
+                host.Opc.SetValue(node(YmDBSymbol.YM_MR_DB_C08_P02), true);
+                host.Opc.SetValue(node(YmDBSymbol.YM_MR_DB_C11_P02), true);
+                TestHost.Until(() => ym.MrDb.C08_P02 && ym.MrDb.C11_P02);
+                Assert.False(ym.IsFault);
+                var faults = new[]
+                {
+                    (YmDBSymbol.YM_MR_DB_C04_P02, "拨杆电机"),
+                    (YmDBSymbol.YM_MR_DB_C05_P02, "水平皮带1"),
+                    (YmDBSymbol.YM_MR_DB_C06_P02, "水平皮带2"),
+                    (YmDBSymbol.YM_MR_DB_C07_P02, "分料皮带"),
+                    (YmDBSymbol.YM_MR_DB_C10_P02, "缓存皮带1"),
+                };
+                foreach (var (item, part) in faults)
+                {
+                    host.Opc.SetValue(node(item), true);
+                    TestHost.Until(() => ym.IsFault);
+                    Assert.Equal($"报警信息：\r\n1.{part}故障检测 \r\n", ym.GetDarwFiledResult("YM_Error").Value);
+                    host.Opc.SetValue(node(item), false);
+                    TestHost.Until(() => !ym.IsFault);
+                }
             }
         }
 

@@ -533,25 +533,21 @@ namespace Com.Welrivex.Device
             }
             if (MrDb.C04_P02)
             {
-                sb.Append($"{++index}.提升伺服故障检测 \r\n");
+                sb.Append($"{++index}.拨杆电机故障检测 \r\n");
             }
             if (MrDb.C05_P02)
             {
-                sb.Append($"{++index}.拨杆电机故障检测 \r\n");
+                sb.Append($"{++index}.水平皮带1故障检测 \r\n");
             }
             if (MrDb.C06_P02)
             {
-                sb.Append($"{++index}.水平皮带1故障检测 \r\n");
+                sb.Append($"{++index}.水平皮带2故障检测 \r\n");
             }
             if (MrDb.C07_P02)
             {
-                sb.Append($"{++index}.水平皮带2故障检测 \r\n");
-            }
-            if (MrDb.C08_P02)
-            {
                 sb.Append($"{++index}.分料皮带故障检测 \r\n");
             }
-            if (MrDb.C11_P02)
+            if (MrDb.C10_P02)
             {
                 sb.Append($"{++index}.缓存皮带1故障检测 \r\n");
             }
