@@ -206,6 +206,7 @@ namespace Com.Welrivex.Device
             catch (Exception ex)
             {
                 LogHelper.Error("创建设备异常，" + ex.Message);
+                throw;
             }
         }
 

@@ -75,6 +75,8 @@ namespace Com.Welrivex.Device.Tests
                 top.EnableSynchronize = true;
                 top.Fb.WestHandle.HandleOp6(true);
                 top.CwSf.TravelAxis.HandleOp1(true);
+                top.CeSf.TravelAxis.HandleOp1(true);
+                top.CeSf.LeftAxis.HandleOp1(true);
                 top.Status.Cxj.SetP09_Add();
                 top.MainGt.SetP2(true);
                 top.Param.TravelAxis.SetP04_AbsVelocity(120.0);
@@ -82,6 +84,8 @@ namespace Com.Welrivex.Device.Tests
                 Assert.Equal(true, host.Opc.GetValue(topNode("TOP_CC_01_EnableSynchronize")));
                 Assert.Equal(true, host.Opc.GetValue(topNode("TOP_FB_W_06_Op")));
                 Assert.Equal(true, host.Opc.GetValue(topNode("TOP_CW_Travel08_Forward")));
+                Assert.Equal(true, host.Opc.GetValue("ns=3;s=\"MU.Axis\".\"TravelEast\".\"Forward\""));
+                Assert.Equal(true, host.Opc.GetValue("ns=3;s=\"MU.Axis\".\"LiftEast\".\"Upward\""));
                 Assert.Equal(true, host.Opc.GetValue(topNode("TOP_S_CXJ_P09")));
                 Assert.Equal(true, host.Opc.GetValue(topNode("MAIN_TOP_P2")));
                 Assert.Equal(120.0, host.Opc.GetValue(topNode("TOP_SF_T_P04_AbsVelocity")));

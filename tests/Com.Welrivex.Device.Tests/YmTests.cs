@@ -103,6 +103,10 @@ namespace Com.Welrivex.Device.Tests
                 var mr = host.Connect().Ym.MrPara;
                 mr.SetC02_P01(3.5);
                 Assert.Equal(3.5, host.Opc.GetValue(node(YmDBSymbol.YM_MR_PARA_C02_P01)));
+                mr.SetC04_P08(12);
+                mr.SetC04_P09(50);
+                Assert.Equal((short)12, host.Opc.GetValue(node(YmDBSymbol.YM_MR_PARA_C04_P08)));
+                Assert.Equal((short)50, host.Opc.GetValue(node(YmDBSymbol.YM_MR_PARA_C04_P09)));
                 var temps = Enumerable.Range(0, 12).Select(x => x * 10.0).ToArray();
                 mr.SetC06_P09(temps);
                 Assert.Equal(temps, (double[])host.Opc.GetValue(node(YmDBSymbol.YM_MR_PARA_C06_P09)));

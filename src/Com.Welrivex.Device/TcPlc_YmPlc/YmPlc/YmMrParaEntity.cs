@@ -413,24 +413,24 @@ namespace Com.Welrivex.Device
             DeviceManager.Instance.WriteItemValue<double>(temp.NodeId, value);
         }
 
-        public void SetC04_P08(double value){
+        public void SetC04_P08(short value){
             if(this.C04_P08 == value)
             {
                 return;
             }
 
             var temp = PlcItemYm2Helper.PlcItemList.Where(x=>x.ItemName.Equals("YM_MR_Para_C04_P08")).First();
-            DeviceManager.Instance.WriteItemValue<double>(temp.NodeId, value);
+            DeviceManager.Instance.WriteItemValue<short>(temp.NodeId, value);
         }
 
-        public void SetC04_P09(double value){
+        public void SetC04_P09(short value){
             if(this.C04_P09 == value)
             {
                 return;
             }
 
             var temp = PlcItemYm2Helper.PlcItemList.Where(x=>x.ItemName.Equals("YM_MR_Para_C04_P09")).First();
-            DeviceManager.Instance.WriteItemValue<double>(temp.NodeId, value);
+            DeviceManager.Instance.WriteItemValue<short>(temp.NodeId, value);
         }
 
         public void SetC04_P10(short[] value){

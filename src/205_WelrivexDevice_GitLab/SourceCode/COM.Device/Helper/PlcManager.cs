@@ -115,27 +115,30 @@ namespace Com.Welrivex.Device
         {
             try
             {
-                if (_paramDic.ContainsKey(param.PlcIndex))
+                lock (_paramDic)
                 {
-                    _paramDic.Remove(param.PlcIndex);
-                }
-                _paramDic.Add(param.PlcIndex, param);
-                if (PlcManager.Instance.ClientMap.ContainsKey(param.PlcIndex))
-                {
-                    PlcManager.Instance.ClientMap[param.PlcIndex].DoDisConnect();
-                    PlcManager.Instance.ClientMap.Remove(param.PlcIndex);
-                }
-                PlcManager.Instance.AddClient(param.PlcIndex, param.Cup, param.Ip, param.Rack, param.Slot);
+                    if (_paramDic.ContainsKey(param.PlcIndex))
+                    {
+                        _paramDic.Remove(param.PlcIndex);
+                    }
+                    _paramDic.Add(param.PlcIndex, param);
+                    if (PlcManager.Instance.ClientMap.ContainsKey(param.PlcIndex))
+                    {
+                        PlcManager.Instance.ClientMap[param.PlcIndex].DoDisConnect();
+                        PlcManager.Instance.ClientMap.Remove(param.PlcIndex);
+                    }
+                    PlcManager.Instance.AddClient(param.PlcIndex, param.Cup, param.Ip, param.Rack, param.Slot);
 
-                var res = PlcManager.Instance.ClientMap[param.PlcIndex].DoConnect();
-                if (res.IsSuccess)
-                {
-                    param.Connection = res.IsSuccess;
-                    param.LastDicConnectTime = DateTime.Now;
-                    LogHelper.Info($"初始化PLC：{param.Ip}连接成功");
-                    return;
+                    var res = PlcManager.Instance.ClientMap[param.PlcIndex].DoConnect();
+                    if (res.IsSuccess)
+                    {
+                        param.Connection = res.IsSuccess;
+                        param.LastDicConnectTime = DateTime.Now;
+                        LogHelper.Info($"初始化PLC：{param.Ip}连接成功");
+                        return;
+                    }
+                    LogHelper.Error($"初始化PLC：{param.Ip}连接异常，{res.Message}");
                 }
-                LogHelper.Error($"初始化PLC：{param.Ip}连接异常，{res.Message}");
             }
             catch (Exception ex)
             {
@@ -189,8 +192,11 @@ namespace Com.Welrivex.Device
             {
                 try
                 {
-                    DoBmmRead();
-                    DoTmmRead();
+                    lock (_paramDic)
+                    {
+                        DoBmmRead();
+                        DoTmmRead();
+                    }
                 }
                 catch (Exception ex1)
                 {

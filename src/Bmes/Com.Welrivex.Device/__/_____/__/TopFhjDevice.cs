@@ -404,6 +404,13 @@ namespace Com.Welrivex.Device
             if (Error.E01) { str.Append($"{++num}.吸板故障 \r\n"); }
             if (Error.E02) { str.Append($"{++num}.同步差值过大报警 \r\n"); }
             if (Error.E03) { str.Append($"{++num}.滚筒侧面急停 \r\n"); }
+            if (Error.E04) { str.Append($"{++num}.其他相关设备故障E04 \r\n"); }
+            if (Error.E05) { str.Append($"{++num}.其他相关设备故障E05 \r\n"); }
+            if (Error.E06) { str.Append($"{++num}.其他相关设备故障E06 \r\n"); }
+            if (Error.E07) { str.Append($"{++num}.其他相关设备故障E07 \r\n"); }
+            if (Error.E08) { str.Append($"{++num}.其他相关设备故障E08 \r\n"); }
+            if (Error.E09) { str.Append($"{++num}.其他相关设备故障E09 \r\n"); }
+            if (Error.E10) { str.Append($"{++num}.其他相关设备故障E10 \r\n"); }
 
             vm.Value = $"{str}";
         }
