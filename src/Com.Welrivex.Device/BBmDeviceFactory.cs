@@ -34,13 +34,13 @@ namespace Com.Welrivex.Device
             device.SL = new BBmSlEntity(plc)
             {
                 Item_SlCap2_WriteCapRequestAction = "BMM_SLCap02_WriteRequestAction",
-                Itme_SL04_WriteRequestAction = "BMM_SL04_WriteRequestAction",
-                Itme_SL05_WriteFinishAction = "BMM_SL05_WriteFinishAction",
-                Itme_SL06_W_ID = "BMM_SL06_W_ID",
-                Itme_SL07_W_CutFlag = "BMM_SL07_W_CutFlag",
-                Itme_SL08_W_LostFlag = "BMM_SL08_W_LostFlag",
-                Itme_SL09_W_ComponetLength = "BMM_SL09_W_ComponetLength",
-                Itme_SL10_W_Length = "BMM_SL10_W_Length",
+                Item_SL04_WriteRequestAction = "BMM_SL04_WriteRequestAction",
+                Item_SL05_WriteFinishAction = "BMM_SL05_WriteFinishAction",
+                Item_SL06_W_ID = "BMM_SL06_W_ID",
+                Item_SL07_W_CutFlag = "BMM_SL07_W_CutFlag",
+                Item_SL08_W_LostFlag = "BMM_SL08_W_LostFlag",
+                Item_SL09_W_ComponetLength = "BMM_SL09_W_ComponetLength",
+                Item_SL10_W_Length = "BMM_SL10_W_Length",
                 Item_SL11_W_LostSuperFlag = "BMM_S11_W_LostSuperFlag",
                 Item_SL12_BmLength = "BMM_SL12_W_BmLength"
 

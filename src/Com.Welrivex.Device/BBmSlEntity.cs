@@ -19,31 +19,31 @@ namespace Com.Welrivex.Device
         /// <summary>
         /// 写入请求开始动作 数据项
         /// </summary>
-        public string Itme_SL04_WriteRequestAction { get; set; }
+        public string Item_SL04_WriteRequestAction { get; set; }
         /// <summary>
         /// 写入完成动作 数据项
         /// </summary>
-        public string Itme_SL05_WriteFinishAction { get; set; }
+        public string Item_SL05_WriteFinishAction { get; set; }
         /// <summary>
         /// 上料写入ID 数据项
         /// </summary>
-        public string Itme_SL06_W_ID { get; set; }
+        public string Item_SL06_W_ID { get; set; }
         /// <summary>
         /// 上料数据写入切割标识 数据项
         /// </summary>
-        public string Itme_SL07_W_CutFlag { get; set; }
+        public string Item_SL07_W_CutFlag { get; set; }
         /// <summary>
         /// 上料数据写入失落标识 数据项
         /// </summary>
-        public string Itme_SL08_W_LostFlag { get; set; }
+        public string Item_SL08_W_LostFlag { get; set; }
         /// <summary>
         /// 上料数据写入构件长 数据项
         /// </summary>
-        public string Itme_SL09_W_ComponetLength { get; set; }
+        public string Item_SL09_W_ComponetLength { get; set; }
         /// <summary>
         /// 组合单元长度 数据项
         /// </summary>
-        public string Itme_SL10_W_Length { get; set; }
+        public string Item_SL10_W_Length { get; set; }
         /// <summary>
         /// 上料数据写入超重失落标识 数据项
         /// </summary>
@@ -96,37 +96,37 @@ namespace Com.Welrivex.Device
 
         public void SetSlRequestAction(bool value)
         {
-            DeviceManager.Instance.WriteS7Plc(_plcIndex, Itme_SL04_WriteRequestAction, value);
+            DeviceManager.Instance.WriteS7Plc(_plcIndex, Item_SL04_WriteRequestAction, value);
         }
 
         public void SetSlFinishAction(bool value)
         {
-            DeviceManager.Instance.WriteS7Plc(_plcIndex, Itme_SL05_WriteFinishAction, value);
+            DeviceManager.Instance.WriteS7Plc(_plcIndex, Item_SL05_WriteFinishAction, value);
         }
 
         public void WriteSlId(short value)
         {
-            DeviceManager.Instance.WriteS7Plc(_plcIndex, Itme_SL06_W_ID, value);
+            DeviceManager.Instance.WriteS7Plc(_plcIndex, Item_SL06_W_ID, value);
         }
 
         public void WriteSlCutFlag(bool value)
         {
-            DeviceManager.Instance.WriteS7Plc(_plcIndex, Itme_SL07_W_CutFlag, value);
+            DeviceManager.Instance.WriteS7Plc(_plcIndex, Item_SL07_W_CutFlag, value);
         }
 
         public void WriteSlLostFlag(bool value)
         {
-            DeviceManager.Instance.WriteS7Plc(_plcIndex, Itme_SL08_W_LostFlag, value);
+            DeviceManager.Instance.WriteS7Plc(_plcIndex, Item_SL08_W_LostFlag, value);
         }
 
         public void WriteSlComponetLength(float value)
         {
-            DeviceManager.Instance.WriteS7Plc(_plcIndex, Itme_SL09_W_ComponetLength, value);
+            DeviceManager.Instance.WriteS7Plc(_plcIndex, Item_SL09_W_ComponetLength, value);
         }
 
         public void WriteSlLength(float value)
         {
-            DeviceManager.Instance.WriteS7Plc(_plcIndex, Itme_SL10_W_Length, value);
+            DeviceManager.Instance.WriteS7Plc(_plcIndex, Item_SL10_W_Length, value);
         }
 
         public void WriteSLLostSuperFlag(bool value)

@@ -176,9 +176,9 @@ namespace Com.Welrivex.Device
                 }
                 return true;
             }
-            catch (Exception eex)
+            catch (Exception ex)
             {
-                LogHelper.Error($"nodeId:{itemName},数据:{data} 写入失败，{eex.Message}");
+                LogHelper.Error($"nodeId:{itemName},数据:{data} 写入失败，{ex.Message}");
             }
             return false;
         }
@@ -198,9 +198,9 @@ namespace Com.Welrivex.Device
                         DoTmmRead();
                     }
                 }
-                catch (Exception ex1)
+                catch (Exception ex)
                 {
-                    LogHelper.Error($"读取PLC[{SysParam.BBmPlcIp}数据项异常，{ex1.Message}]");
+                    LogHelper.Error($"读取PLC[{SysParam.BBmPlcIp}数据项异常，{ex.Message}]");
                 }
                 finally
                 {
@@ -375,7 +375,7 @@ namespace Com.Welrivex.Device
                 var comTBM = TBmDevice.Cm;
                 comTBM.Cm02_BmWidth = ObjToFloat(plc.Read(dic["BMM_Cm02_BmWidth"].NodeId));
                 comTBM.Cm03_BmHeight = ObjToFloat(plc.Read(dic["BMM_Cm03_BmHeight"].NodeId));
-                comTBM.Cm04_ProductLength = ObjToFloat(plc.Read(dic["BMM_Cm04_ProductLength"].NodeId));
+                comTBM.Cm04_ProductLength = ObjToFloat(plc.Read(dic["BMM_Cm04_ProductLength"].NodeId)); ;
                 comTBM.Cm05_ProductWidth = ObjToFloat(plc.Read(dic["BMM_Cm05_ProductWidth"].NodeId));
                 comTBM.Cm06_ProProductLength = ObjToFloat(plc.Read(dic["BMM_Cm06_ProProductLength"].NodeId));
 
@@ -454,8 +454,8 @@ namespace Com.Welrivex.Device
                         var client = PlcManager.Instance.ClientMap[plcIndex];
                         LogHelper.Info($"正在尝试重新连接plc.....");
                         //尝试重新连接plc
-                        var res1 = client.DoReConnect();
-                        connection = res1.IsSuccess;
+                        var res = client.DoReConnect();
+                        connection = res.IsSuccess;
                     }
                     lastConnectDate = DateTime.Now;
                 }

@@ -53,8 +53,8 @@ namespace Com.Welrivex.Device
             set
             {
                 //同步请求 TBM_Axis_C02
-                string sNoteId = PlcItemTBmFhjHelper.PlcItemList.Where(x => x.ItemName.Equals("TBM_Axis_C02")).First().NodeId;
-                DeviceManager.Instance.WriteItemValue(sNoteId, value);
+                string sNodeId = PlcItemTBmFhjHelper.PlcItemList.Where(x => x.ItemName.Equals("TBM_Axis_C02")).First().NodeId;
+                DeviceManager.Instance.WriteItemValue(sNodeId, value);
             }
         }
 
@@ -66,8 +66,8 @@ namespace Com.Welrivex.Device
             set
             {
                 //解除同步请求 TBM_Axis_C03
-                string sNoteId = PlcItemTBmFhjHelper.PlcItemList.Where(x => x.ItemName.Equals("TBM_Axis_C03")).First().NodeId;
-                DeviceManager.Instance.WriteItemValue(sNoteId, value);
+                string sNodeId = PlcItemTBmFhjHelper.PlcItemList.Where(x => x.ItemName.Equals("TBM_Axis_C03")).First().NodeId;
+                DeviceManager.Instance.WriteItemValue(sNodeId, value);
             }
         }
 
@@ -79,8 +79,8 @@ namespace Com.Welrivex.Device
             set
             {
                 //故障复位 TBM_Axis_C04
-                string sNoteId = PlcItemTBmFhjHelper.PlcItemList.Where(x => x.ItemName.Equals("TBM_Axis_C04")).First().NodeId;
-                DeviceManager.Instance.WriteItemValue(sNoteId, value);
+                string sNodeId = PlcItemTBmFhjHelper.PlcItemList.Where(x => x.ItemName.Equals("TBM_Axis_C04")).First().NodeId;
+                DeviceManager.Instance.WriteItemValue(sNodeId, value);
             }
         }
 

@@ -71,8 +71,8 @@ namespace Com.Welrivex.Device
             if (P01 == value)
                 return;
 
-            var sNoteId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P01")).NodeId;
-            DeviceManager.Instance.WriteItemValue(sNoteId, value);
+            var sNodeId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P01")).NodeId;
+            DeviceManager.Instance.WriteItemValue(sNodeId, value);
         }
 
         public void SetP02(double value)
@@ -80,8 +80,8 @@ namespace Com.Welrivex.Device
             if (P02 == value)
                 return;
 
-            var sNoteId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P02")).NodeId;
-            DeviceManager.Instance.WriteItemValue(sNoteId, value);
+            var sNodeId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P02")).NodeId;
+            DeviceManager.Instance.WriteItemValue(sNodeId, value);
         }
 
         public void SetP03(double value)
@@ -89,8 +89,8 @@ namespace Com.Welrivex.Device
             if (P03 == value)
                 return;
 
-            var sNoteId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P03")).NodeId;
-            DeviceManager.Instance.WriteItemValue(sNoteId, value);
+            var sNodeId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P03")).NodeId;
+            DeviceManager.Instance.WriteItemValue(sNodeId, value);
         }
 
         public void SetP04(double value)
@@ -98,8 +98,8 @@ namespace Com.Welrivex.Device
             if (P04 == value)
                 return;
 
-            var sNoteId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P04")).NodeId;
-            DeviceManager.Instance.WriteItemValue(sNoteId, value);
+            var sNodeId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P04")).NodeId;
+            DeviceManager.Instance.WriteItemValue(sNodeId, value);
         }
 
         public void SetP05(double value)
@@ -107,8 +107,8 @@ namespace Com.Welrivex.Device
             if (P05 == value)
                 return;
 
-            var sNoteId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P05")).NodeId;
-            DeviceManager.Instance.WriteItemValue(sNoteId, value);
+            var sNodeId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P05")).NodeId;
+            DeviceManager.Instance.WriteItemValue(sNodeId, value);
         }
 
         public void SetP06(double value)
@@ -116,8 +116,8 @@ namespace Com.Welrivex.Device
             if (P06 == value)
                 return;
 
-            var sNoteId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P06")).NodeId;
-            DeviceManager.Instance.WriteItemValue(sNoteId, value);
+            var sNodeId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P06")).NodeId;
+            DeviceManager.Instance.WriteItemValue(sNodeId, value);
         }
 
         public void SetP07(double value)
@@ -125,8 +125,8 @@ namespace Com.Welrivex.Device
             if (P07 == value)
                 return;
 
-            var sNoteId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P07")).NodeId;
-            DeviceManager.Instance.WriteItemValue(sNoteId, value);
+            var sNodeId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P07")).NodeId;
+            DeviceManager.Instance.WriteItemValue(sNodeId, value);
         }
 
         public void SetP08(double value)
@@ -134,8 +134,8 @@ namespace Com.Welrivex.Device
             if (P08 == value)
                 return;
 
-            var sNoteId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P08")).NodeId;
-            DeviceManager.Instance.WriteItemValue(sNoteId, value);
+            var sNodeId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P08")).NodeId;
+            DeviceManager.Instance.WriteItemValue(sNodeId, value);
         }
 
         public void SetP09(double value)
@@ -143,8 +143,8 @@ namespace Com.Welrivex.Device
             if (P09 == value)
                 return;
 
-            var sNoteId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P09")).NodeId;
-            DeviceManager.Instance.WriteItemValue(sNoteId, value);
+            var sNodeId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P09")).NodeId;
+            DeviceManager.Instance.WriteItemValue(sNodeId, value);
         }
 
         public void SetP10(double value)
@@ -152,8 +152,8 @@ namespace Com.Welrivex.Device
             if (P10 == value)
                 return;
 
-            var sNoteId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P10")).NodeId;
-            DeviceManager.Instance.WriteItemValue(sNoteId, value);
+            var sNodeId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P10")).NodeId;
+            DeviceManager.Instance.WriteItemValue(sNodeId, value);
         }
 
         public void SetP11(double value)
@@ -161,8 +161,8 @@ namespace Com.Welrivex.Device
             if (P11 == value)
                 return;
 
-            var sNoteId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P11")).NodeId;
-            DeviceManager.Instance.WriteItemValue(sNoteId, value);
+            var sNodeId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P11")).NodeId;
+            DeviceManager.Instance.WriteItemValue(sNodeId, value);
         }
 
         public void SetP12(double value)
@@ -170,8 +170,8 @@ namespace Com.Welrivex.Device
             if (P12 == value)
                 return;
 
-            var sNoteId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P12")).NodeId;
-            DeviceManager.Instance.WriteItemValue(sNoteId, value);
+            var sNodeId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P12")).NodeId;
+            DeviceManager.Instance.WriteItemValue(sNodeId, value);
         }
 
         public void SetP13(double value)
@@ -179,8 +179,8 @@ namespace Com.Welrivex.Device
             if (P13 == value)
                 return;
 
-            var sNoteId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P13")).NodeId;
-            DeviceManager.Instance.WriteItemValue(sNoteId, value);
+            var sNodeId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P13")).NodeId;
+            DeviceManager.Instance.WriteItemValue(sNodeId, value);
         }
 
         public void SetP14(double value)
@@ -188,8 +188,8 @@ namespace Com.Welrivex.Device
             if (P14 == value)
                 return;
 
-            var sNoteId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P14")).NodeId;
-            DeviceManager.Instance.WriteItemValue(sNoteId, value);
+            var sNodeId = PlcItemTBmFhjHelper.PlcItemList.Find(x => x.ItemName.Equals("TBM_PA_Info_P14")).NodeId;
+            DeviceManager.Instance.WriteItemValue(sNodeId, value);
         }
     }
 }
