@@ -78,7 +78,7 @@ namespace Com.Welrivex.Device
 
             foreach (var item in properties)
             {
-                var att = item.GetCustomAttributes(typeof(Device.DeviceFiledAttribute), false).FirstOrDefault();
+                var att = item.GetCustomAttributes(typeof(DeviceFiledAttribute), false).FirstOrDefault();
                 if (att != null)
                 {
                     var temp = att as DeviceFiledAttribute;

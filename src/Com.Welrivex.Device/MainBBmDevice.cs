@@ -267,7 +267,7 @@ namespace Com.Welrivex.Device
 
         public override DrawFiledVm GetDarwFiledResult(String filedCode)
         {
-            DrawFiledVm vm = new DrawFiledVm() { Code = filedCode, IsShow = false, Value = String.Empty }; ;
+            DrawFiledVm vm = new DrawFiledVm() { Code = filedCode, IsShow = false, Value = String.Empty };
             switch (filedCode)
             {
                 case "BBM_MAIN_R_06":

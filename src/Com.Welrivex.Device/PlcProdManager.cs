@@ -246,7 +246,7 @@ namespace Com.Welrivex.Device
                 var comBBM = BBmDevice.Cm;
                 comBBM.Cm02_BmWidth = ObjToFloat(plc.Read(dic["BMM_Cm02_BmWidth"].NodeId));
                 comBBM.Cm03_BmHeight = ObjToFloat(plc.Read(dic["BMM_Cm03_BmHeight"].NodeId));
-                comBBM.Cm04_ProductLength = ObjToFloat(plc.Read(dic["BMM_Cm04_ProductLength"].NodeId)); ;
+                comBBM.Cm04_ProductLength = ObjToFloat(plc.Read(dic["BMM_Cm04_ProductLength"].NodeId));
                 comBBM.Cm05_ProductWidth = ObjToFloat(plc.Read(dic["BMM_Cm05_ProductWidth"].NodeId));
                 //设置送料车工位的数据项读取
                 var SLBBM = BBmDevice.SL;
@@ -375,7 +375,7 @@ namespace Com.Welrivex.Device
                 var comTBM = TBmDevice.Cm;
                 comTBM.Cm02_BmWidth = ObjToFloat(plc.Read(dic["BMM_Cm02_BmWidth"].NodeId));
                 comTBM.Cm03_BmHeight = ObjToFloat(plc.Read(dic["BMM_Cm03_BmHeight"].NodeId));
-                comTBM.Cm04_ProductLength = ObjToFloat(plc.Read(dic["BMM_Cm04_ProductLength"].NodeId)); ;
+                comTBM.Cm04_ProductLength = ObjToFloat(plc.Read(dic["BMM_Cm04_ProductLength"].NodeId));
                 comTBM.Cm05_ProductWidth = ObjToFloat(plc.Read(dic["BMM_Cm05_ProductWidth"].NodeId));
                 comTBM.Cm06_ProProductLength = ObjToFloat(plc.Read(dic["BMM_Cm06_ProProductLength"].NodeId));
 
